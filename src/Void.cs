@@ -191,7 +191,7 @@ namespace SpotDataManagement
             else if (Thick == NumConst.THICKNESS_300)
                 return StrConst.STR_THICKNESS_300;
             else if (Thick == NumConst.THICKNESS_400)
-                return StrConst.STR_THICKNESS_350;
+                return StrConst.STR_THICKNESS_400;
 
             return StrConst.STR_THICKNESS_NULL;
         }
