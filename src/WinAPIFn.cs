@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace SpotDataManagement
@@ -8,6 +9,6 @@ namespace SpotDataManagement
 	public class WinAPIFn
 	{
         [DllImport("user32")]
-        public static extern long BringWindowToTop(int hWnd);
+        public static extern bool BringWindowToTop(IntPtr hWnd);
     }
 }

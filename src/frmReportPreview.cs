@@ -15,7 +15,7 @@ namespace SpotDataManagement
         {
             reportViewer1.Reset();
             this.Cursor = Cursors.Default;
-            frmReport FrmReport = new frmReport();
+            frmReport FrmReport = ReportData;
             FrmReport.Cursor = Cursors.Default;
         }
         public void frmReportPreview_Translate(Microsoft.Reporting.WinForms.ReportViewer rep, string cReportDefinition)
@@ -23,17 +23,17 @@ namespace SpotDataManagement
             if (ReportData.lblSerialNumber.Text == "")
                cReportDefinition = cReportDefinition.Replace("dtPNTHeader!SerialNumber.Value", " ");  
             else 
-               cReportDefinition = cReportDefinition.Replace("dtPNTHeader!SerialNumber.Value", "-  " + ReportData.lblSerialNumber.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!MachineName.Value",   Language.STR_MACHINE_NAME[Program.main.SettingUserData.Language] + ": " + ReportData.tbxMachineName.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!Operator.Value",       Language.STR_OPERATOR[Program.main.SettingUserData.Language] + ": " + ReportData.tbxOperator.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleModel.Value",   Language.STR_VEHICLE_MODEL[Program.main.SettingUserData.Language] + ": " + ReportData.tbxVehicleModel.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehiclePlate.Value",   Language.STR_VEHICLE_PLATE[Program.main.SettingUserData.Language] + ": " + ReportData.tbxVehiclePlate.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleFrame.Value",   Language.STR_VEHICLE_FRAME[Program.main.SettingUserData.Language] + ": " + ReportData.tbxVehicleFrame.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleKm.Value",      Language.STR_VEHICLE_KM[Program.main.SettingUserData.Language] + ": " + ReportData.tbxVehicleKm.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleClient.Value",  Language.STR_VEHICLE_CLIENT[Program.main.SettingUserData.Language] + ": " + ReportData.tbxVehicleClient.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeaderPlus!Date.Value",       Language.STR_DATE[Program.main.SettingUserData.Language] + ": " + ReportData.tbxDate.Text);
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeaderPlus!InterventionN.Value", Language.STR_INTERVENTION[Program.main.SettingUserData.Language] + ": " + ReportData.tbxInterventionN.Text);   
-            cReportDefinition = cReportDefinition.Replace("dtPNTHeaderPlus!Note.Value",       Language.STR_NOTE[Program.main.SettingUserData.Language] + ": " + ReportData.tbxNote.Text);
+               cReportDefinition = cReportDefinition.Replace("dtPNTHeader!SerialNumber.Value", "-  " + System.Security.SecurityElement.Escape(ReportData.lblSerialNumber.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!MachineName.Value",   Language.STR_MACHINE_NAME[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxMachineName.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!Operator.Value",       Language.STR_OPERATOR[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxOperator.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleModel.Value",   Language.STR_VEHICLE_MODEL[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxVehicleModel.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehiclePlate.Value",   Language.STR_VEHICLE_PLATE[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxVehiclePlate.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleFrame.Value",   Language.STR_VEHICLE_FRAME[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxVehicleFrame.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleKm.Value",      Language.STR_VEHICLE_KM[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxVehicleKm.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeader!VehicleClient.Value",  Language.STR_VEHICLE_CLIENT[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxVehicleClient.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeaderPlus!Date.Value",       Language.STR_DATE[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxDate.Text));
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeaderPlus!InterventionN.Value", Language.STR_INTERVENTION[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxInterventionN.Text));   
+            cReportDefinition = cReportDefinition.Replace("dtPNTHeaderPlus!Note.Value",       Language.STR_NOTE[Program.main.SettingUserData.Language] + ": " + System.Security.SecurityElement.Escape(ReportData.tbxNote.Text));
             cReportDefinition = cReportDefinition.Replace("TableHeader!VehiclePart.Value",    Language.STR_VEHICLE_PART[Program.main.SettingUserData.Language]);
             cReportDefinition = cReportDefinition.Replace("TableHeader!Spot.Value",           Language.STR_SPOT_N[Program.main.SettingUserData.Language]);
             cReportDefinition = cReportDefinition.Replace("TableHeader!DataTime.Value",       Language.STR_DATE_TIME[Program.main.SettingUserData.Language]);

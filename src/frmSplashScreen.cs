@@ -46,6 +46,7 @@ namespace SpotDataManagement
             {
                 Timer1.Stop();
                 Timer2.Stop();
+                sinuisoide.Dispose();
                 this.Close();
             }
         }
@@ -86,12 +87,15 @@ namespace SpotDataManagement
             }
             else
                 DurataSinuisoide += 1;
+            redpen.Dispose();
+            whitePen.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             Timer1.Stop();
             Timer2.Stop();
+            sinuisoide.Dispose();
             this.Close();  
         }
     }

@@ -104,9 +104,11 @@ namespace SpotDataManagement.Tests
                 Report.OpenSpotFile(Data("sample.rec"));
                 Report.tbxMachineName.Text = "Spotter 1";
                 Report.tbxOperator.Text = "Mario";
+                Report.tbxNote.Text = "Doors & roof <2>";
                 string cShown = Preview(Report);
                 Assert.Contains("Machine Name: Spotter 1 -  SN123456", cShown);
                 Assert.Contains("Operator: Mario", cShown);
+                Assert.Contains("Note: Doors & roof <2>", cShown);
                 Assert.Contains("Spot check", cShown);
                 Assert.Contains("Company: Carrozzeria Rossi", cShown);
                 Assert.Contains("ReportParameter1: " + Variables.AppDataPath + "\\logo.png", cShown);
