@@ -32,7 +32,7 @@ namespace SpotDataManagement
 		public string GetINIString(string Section, string Key)
 		{
 			StringBuilder temp = new StringBuilder(255);
-			int i = GetPrivateProfileString(Section, Key, "", temp,255, this.path);
+			GetPrivateProfileString(Section, Key, "", temp,255, this.path);
 			return temp.ToString();
 		}
 

@@ -15,8 +15,7 @@ namespace SpotDataManagement
         {
             reportViewer1.Reset();
             this.Cursor = Cursors.Default;
-            frmReport FrmReport = ReportData;
-            FrmReport.Cursor = Cursors.Default;
+            ReportData.Cursor = Cursors.Default;
         }
         public void frmReportPreview_Translate(Microsoft.Reporting.WinForms.ReportViewer rep, string cReportDefinition)
         {
