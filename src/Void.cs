@@ -95,7 +95,7 @@ namespace SpotDataManagement
             else if (Arms == NumConst.ARM_XA8_CA5_CURVED)
                 return StrConst.STR_ARM_CA5_CURVED;
 
-            return StrConst.STR_PROCESS_NULL;
+            return StrConst.STR_ARM_NULL;
         }
 
         public static String DecodingCaps(int Caps)
@@ -107,7 +107,7 @@ namespace SpotDataManagement
             else if (Caps == NumConst.CAP_C)
                 return StrConst.STR_CAP_C;
 
-            return StrConst.STR_PROCESS_NULL;
+            return StrConst.STR_CAP_NULL;
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace SpotDataManagement
             else if (Tools == NumConst.TOOL_17)
                 return StrConst.STR_TOOL_17;
 
-            return StrConst.STR_PROCESS_NULL;
+            return StrConst.STR_TOOL_NULL;
         }
 
         public static String DecodingMaterial(int Material)
